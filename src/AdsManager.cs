@@ -20,6 +20,7 @@ public class AdsManager : MonoBehaviour
         }else
         {
             Destroy(gameObject);
+            return;
         }
         // Keeps this object alive across scene loads so the preloaded interstitial survives.
         DontDestroyOnLoad(gameObject);
@@ -75,6 +76,7 @@ public class AdsManager : MonoBehaviour
         {
             print("Not Ready Yet ");
         }
+        interstitialAd.OnAdClosed -= InterstitalAd_onAdClosed;
         interstitialAd.OnAdClosed += InterstitalAd_onAdClosed;
     }
     private void InterstitalAd_onAdClosed(object sender, System.EventArgs e)

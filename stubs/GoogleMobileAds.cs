@@ -1,4 +1,4 @@
-// Stand-in for the ad network: a non-empty ad unit id loads at once.
+// Stand-in for the ad network.
 using System;
 using static UnityEngine.MonoBehaviour;
 

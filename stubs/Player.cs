@@ -1,4 +1,4 @@
-// Stand-in for the Unity player: plays the taps it is given.
+// Stand-in for the Unity player.
 using UnityEngine;
 
 CallModels callModels = new GameObject("CallModels").AddComponent<CallModels>();
